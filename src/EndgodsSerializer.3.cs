@@ -225,7 +225,7 @@ public sealed partial class EndgodsSerializer : global::ProtoBuf.Meta.TypeModel
                     if (reader.WireType == global::ProtoBuf.WireType.String)
                     {
                         SubItemToken tmpHeroReqIds = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Varint, reader)) ((global::System.Collections.Generic.List<int>)__pbn__HeroReqIds).Add(reader.ReadInt32());
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, reader)) ((global::System.Collections.Generic.List<int>)__pbn__HeroReqIds).Add(reader.ReadInt32());
                         global::ProtoBuf.ProtoReader.EndSubItem(tmpHeroReqIds, reader);
                     }
                     else
@@ -253,7 +253,7 @@ public sealed partial class EndgodsSerializer : global::ProtoBuf.Meta.TypeModel
                     if (reader.WireType == global::ProtoBuf.WireType.String)
                     {
                         SubItemToken tmpSkinIds = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Varint, reader)) ((global::System.Collections.Generic.List<int>)__pbn__SkinIds).Add(reader.ReadInt32());
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, reader)) ((global::System.Collections.Generic.List<int>)__pbn__SkinIds).Add(reader.ReadInt32());
                         global::ProtoBuf.ProtoReader.EndSubItem(tmpSkinIds, reader);
                     }
                     else
@@ -383,7 +383,7 @@ public sealed partial class EndgodsSerializer : global::ProtoBuf.Meta.TypeModel
                     if (reader.WireType == global::ProtoBuf.WireType.String)
                     {
                         SubItemToken tmpComboID = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Varint, reader)) ((global::System.Collections.Generic.List<int>)__pbn__ComboID).Add(reader.ReadInt32());
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, reader)) ((global::System.Collections.Generic.List<int>)__pbn__ComboID).Add(reader.ReadInt32());
                         global::ProtoBuf.ProtoReader.EndSubItem(tmpComboID, reader);
                     }
                     else
@@ -470,7 +470,7 @@ public sealed partial class EndgodsSerializer : global::ProtoBuf.Meta.TypeModel
                     if (reader.WireType == global::ProtoBuf.WireType.String)
                     {
                         SubItemToken tmpVoicesIDToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Varint, reader)) tmpVoicesID2.Add(reader.ReadInt32());
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, reader)) tmpVoicesID2.Add(reader.ReadInt32());
                         global::ProtoBuf.ProtoReader.EndSubItem(tmpVoicesIDToken, reader);
                     }
                     else
@@ -516,7 +516,7 @@ public sealed partial class EndgodsSerializer : global::ProtoBuf.Meta.TypeModel
                     if (reader.WireType == global::ProtoBuf.WireType.String)
                     {
                         SubItemToken tmpLimitedEditionTextIDToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Varint, reader)) tmpLimitedEditionTextID2.Add(reader.ReadInt32());
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, reader)) tmpLimitedEditionTextID2.Add(reader.ReadInt32());
                         global::ProtoBuf.ProtoReader.EndSubItem(tmpLimitedEditionTextIDToken, reader);
                     }
                     else

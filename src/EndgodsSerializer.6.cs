@@ -47,12 +47,12 @@ public sealed partial class EndgodsSerializer : TypeModel {
 			int val = instance.WinCount;
 			// Fields are written in ascending number order and always emitted, even when zero or
 			// false. A reader therefore sees all seven fields.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{
 			global::EndGodsDataModels.PVPFaction val = instance.Faction;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			switch (val) {
 				case global::EndGodsDataModels.PVPFaction.Blue:
 					// Team side is written as a signed number with None as zero. Because Blue is
@@ -74,27 +74,27 @@ public sealed partial class EndgodsSerializer : TypeModel {
 		}
 		{
 			bool val = instance.isFriendPVP;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(val, dest);
 		}
 		{
 			bool val = instance.isPVE;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(val, dest);
 		}
 		{
 			bool val = instance.isTotalCount;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(val, dest);
 		}
 		{
 			bool val = instance.includeFreeRooms;
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(val, dest);
 		}
 		{
 			int val = instance.TextID;
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 	}
@@ -169,7 +169,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 		if (instance.GetType() != typeof(global::EndGodsDataModels.SideEffectBuff)) TypeModel.ThrowUnexpectedSubtype(typeof(global::EndGodsDataModels.SideEffectBuff), instance.GetType());
 		{
 			int val = instance.BuffType;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{
@@ -179,7 +179,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 		}
 		{
 			int val = instance.AddFactor;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 	}
@@ -219,7 +219,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 		}
 		{
 			int val = instance.DiminishingAdd;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(val, dest);
 		}
 		{

@@ -10,7 +10,6 @@ using EndGodsDataModels;
 using EndGodsDataModels;
 
 public sealed partial class EndgodsSerializer : TypeModel {
-	private static readonly Dictionary<System.Type, int> knownTypes;
 
 	/// <summary>
 	/// Writes every scalar field unconditionally, so zero values still go on the wire; field
@@ -21,22 +20,22 @@ public sealed partial class EndgodsSerializer : TypeModel {
 		// so it is rejected rather than written as its base.
 		if((object)value.GetType() != (object)typeof(AIAvatarInfo))ThrowUnexpectedSubtype(typeof(AIAvatarInfo), value.GetType());
 		int num = value.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
 		num = value.skinIndex;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
 		num = value.name;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
 		float num2 = value.scale;
 		ProtoWriter.WriteFieldHeader(4, WireType.Fixed32, writer);
 		ProtoWriter.WriteSingle(num2, writer);
 		num = value.health;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
 		num = value.mana;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
 	}
 
@@ -142,7 +141,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 			ProtoWriter.WriteString(name, writer);
 		}
 		bool enabled = value.Enabled;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteBoolean(enabled, writer);
 		if(value.Node != null) {
 			List<AINodeInfo> node = value.Node;
@@ -201,7 +200,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// Each element is read with a null target, so every node becomes a new
 					// instance.
-					AINodeInfo item = Read(null, reader);
+					AINodeInfo item = Read((AINodeInfo)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 					list3.Add(item);
 				} while (reader.TryReadFieldHeader(fieldNumber));
@@ -236,16 +235,16 @@ public sealed partial class EndgodsSerializer : TypeModel {
 	private static void Write(AIEnemyInfo value, ProtoWriter writer) {
 		if((object)value.GetType() != (object)typeof(AIEnemyInfo))ThrowUnexpectedSubtype(typeof(AIEnemyInfo), value.GetType());
 		int num = value.skinIndex;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
 		bool isBoss = value.isBoss;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteBoolean(isBoss, writer);
 		float bossScale = value.bossScale;
 		ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, writer);
 		ProtoWriter.WriteSingle(bossScale, writer);
 		num = value.id;
-		ProtoWriter.WriteFieldHeader(24, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
 	}
 
@@ -317,7 +316,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 	private static void Write(AIInfo value, ProtoWriter writer) {
 		if((object)value.GetType() != (object)typeof(AIInfo))ThrowUnexpectedSubtype(typeof(AIInfo), value.GetType());
 		int id = value.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(id, writer);
 		if(value.prefab != null) {
 			string prefab = value.prefab;
@@ -325,7 +324,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 			ProtoWriter.WriteString(prefab, writer);
 		}
 		bool usePrefab = value.usePrefab;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteBoolean(usePrefab, writer);
 		if(value.behaviorTree != null) {
 			List<AIBehaviorTreeInfo> behaviorTree = value.behaviorTree;
@@ -384,7 +383,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 				do {
 					List<AIBehaviorTreeInfo> list3 = list;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					AIBehaviorTreeInfo item = Read(null, reader);
+					AIBehaviorTreeInfo item = Read((AIBehaviorTreeInfo)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 					list3.Add(item);
 				} while (reader.TryReadFieldHeader(fieldNumber));
@@ -494,7 +493,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 				do {
 					List<AINodeInfo> list3 = list;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					AINodeInfo item3 = Read(null, reader);
+					AINodeInfo item3 = Read((AINodeInfo)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 					list3.Add(item3);
 				} while (reader.TryReadFieldHeader(fieldNumber));
@@ -526,7 +525,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 	private static void Write(HeadShotInfo value, ProtoWriter writer) {
 		if((object)value.GetType() != (object)typeof(HeadShotInfo))ThrowUnexpectedSubtype(typeof(HeadShotInfo), value.GetType());
 		int num = value.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
 		if(value.spriteName != null) {
 			string spriteName = value.spriteName;
@@ -534,10 +533,10 @@ public sealed partial class EndgodsSerializer : TypeModel {
 			ProtoWriter.WriteString(spriteName, writer);
 		}
 		num = value.gold;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
 		num = value.rune;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
 	}
 

@@ -106,7 +106,7 @@ public sealed partial class EndgodsSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, writer);
 		ProtoWriter.WriteSingle(speed, writer);
 		bool makeUndetectable = item.MakeUndetectable;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteBoolean(makeUndetectable, writer);
 	}
 
@@ -200,7 +200,7 @@ public sealed partial class EndgodsSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, writer);
 		ProtoWriter.WriteSingle(delay, writer);
 		int priority = item.Priority;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(priority, writer);
 	}
 
@@ -297,16 +297,16 @@ public sealed partial class EndgodsSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(SkillInfo), item.GetType());
 		}
 		int name = item.Name;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(name, writer);
 		int desc = item.Desc;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(desc, writer);
 		int damage = item.Damage;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(damage, writer);
 		int type = item.Type;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(type, writer);
 		float range = item.Range;
 		ProtoWriter.WriteFieldHeader(5, WireType.Fixed32, writer);
@@ -321,7 +321,7 @@ public sealed partial class EndgodsSerializer : TypeModel
 			ProtoWriter.WriteString(statsDamage, writer);
 		}
 		bool showInStats = item.ShowInStats;
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 		ProtoWriter.WriteBoolean(showInStats, writer);
 		// A null list writes nothing for field 9 and returns early; this is safe only because the
 		// list is the last field written.
@@ -337,7 +337,7 @@ public sealed partial class EndgodsSerializer : TypeModel
 			while (enumerator.MoveNext())
 			{
 				int current = enumerator.Current;
-				ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(current, writer);
 			}
 		}
@@ -482,7 +482,7 @@ public sealed partial class EndgodsSerializer : TypeModel
 					// Length-delimited wire type means a packed block of varints, read until the
 					// sub-item ends.
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					while (ProtoReader.HasSubValue(WireType.Varint, reader))
+					while (ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
 						sideEffectIDList.Add(reader.ReadInt32());
 					}
@@ -529,10 +529,10 @@ public sealed partial class EndgodsSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(SkinInfo), item.GetType());
 		}
 		int skinID = item.SkinID;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(skinID, writer);
 		int heroId = item.HeroId;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(heroId, writer);
 		string name = item.Name;
 		if (name != null)
@@ -541,10 +541,10 @@ public sealed partial class EndgodsSerializer : TypeModel
 			ProtoWriter.WriteString(name, writer);
 		}
 		int gold = item.Gold;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(gold, writer);
 		int rune = item.Rune;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(rune, writer);
 	}
 
@@ -648,7 +648,7 @@ public sealed partial class EndgodsSerializer : TypeModel
 	private static void Write(StringInfo item, ProtoWriter writer)
 	{
 		LANGUAGE_ID lan_id = item.lan_id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (lan_id)
 		{
 		case LANGUAGE_ID.en:
@@ -732,7 +732,7 @@ public sealed partial class EndgodsSerializer : TypeModel
 	private static void Write(StringTable item, ProtoWriter writer)
 	{
 		int id = item.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(id, writer);
 		Dictionary<LANGUAGE_ID, StringInfo> stringInfoDict = item.StringInfoDict;
 		if (stringInfoDict == null)
@@ -875,7 +875,7 @@ public sealed partial class EndgodsSerializer : TypeModel
 	private static void Write(KeyValuePair<int, StringTable> item, ProtoWriter writer)
 	{
 		int key = item.Key;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(key, writer);
 		StringTable value = item.Value;
 		ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
@@ -923,7 +923,7 @@ public sealed partial class EndgodsSerializer : TypeModel
 	/// </summary>
 	private static void Write(GAMETYPE item, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (item)
 		{
 		case GAMETYPE.GUI:
@@ -985,7 +985,7 @@ public sealed partial class EndgodsSerializer : TypeModel
 	/// </summary>
 	private static void Write(PVPFaction item, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (item)
 		{
 		case PVPFaction.None:
