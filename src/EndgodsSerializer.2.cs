@@ -214,19 +214,19 @@ public sealed partial class EndgodsSerializer : TypeModel
         default:
             global::ProtoBuf.ProtoWriter.ThrowEnumException(b, ReqPlayGameType);
             break;
-        case GAMETYPE.SINGLE_PLAYER_LEVEL:
+        case GAMETYPE.GUI:
             global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
             break;
-        case GAMETYPE.PLAYER_VS_PLAYER:
+        case GAMETYPE.K1VS1:
             global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
             break;
-        case GAMETYPE.RAID:
+        case GAMETYPE.K2VS2:
             global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
             break;
-        case GAMETYPE.BOSS_VS_BOSS:
+        case GAMETYPE.K3VS3:
             global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
             break;
-        case GAMETYPE.RAID_ANY:
+        case GAMETYPE.K5VS5:
             global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
             break;
         }

@@ -338,19 +338,19 @@ public sealed partial class EndgodsSerializer : global::ProtoBuf.Meta.TypeModel
                     switch (tmp)
                     {
                         case 0:
-                            __pbn__ReqPlayGameType = global::EndGodsDataModels.GAMETYPE.Arcade;
+                            __pbn__ReqPlayGameType = global::EndGodsDataModels.GAMETYPE.GUI;
                             break;
                         case 1:
-                            __pbn__ReqPlayGameType = global::EndGodsDataModels.GAMETYPE.Quest;
+                            __pbn__ReqPlayGameType = global::EndGodsDataModels.GAMETYPE.K1VS1;
                             break;
                         case 2:
-                            __pbn__ReqPlayGameType = global::EndGodsDataModels.GAMETYPE.Tourney;
+                            __pbn__ReqPlayGameType = global::EndGodsDataModels.GAMETYPE.K2VS2;
                             break;
                         case 3:
-                            __pbn__ReqPlayGameType = global::EndGodsDataModels.GAMETYPE.Endless;
+                            __pbn__ReqPlayGameType = global::EndGodsDataModels.GAMETYPE.K3VS3;
                             break;
                         case 4:
-                            __pbn__ReqPlayGameType = global::EndGodsDataModels.GAMETYPE.Firebase;
+                            __pbn__ReqPlayGameType = global::EndGodsDataModels.GAMETYPE.K5VS5;
                             break;
                         // Any other number, including negatives, makes the reader throw, so the
                         // whole HeroInfo read fails instead of storing an undefined enum value.

@@ -422,7 +422,7 @@ public sealed partial class EndgodsSerializer : global::ProtoBuf.Meta.TypeModel
         // serialize field
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         // The enum is mapped to explicit wire numbers rather than cast: None is written as -1,
-        // Blue as 0 and Red as 1. Any other value throws, so adding an enum member without a case
+        // Orange as 0 and Blue as 1. Any other value throws, so adding an enum member without a case
         // here breaks writing.
         global::EndGodsDataModels.PVPFaction val = old__faction;
         switch (val)
@@ -430,14 +430,14 @@ public sealed partial class EndgodsSerializer : global::ProtoBuf.Meta.TypeModel
         case global::EndGodsDataModels.PVPFaction.None:
             {
                 // A negative Int32 is sign-extended as a varint, so -1 takes 10 bytes on the wire,
-                // where Blue and Red take 1 byte each.
+                // where Orange and Blue take 1 byte each.
                 global::ProtoBuf.ProtoWriter.WriteInt32(-1, dest);
             }break;
-        case global::EndGodsDataModels.PVPFaction.Blue:
+        case global::EndGodsDataModels.PVPFaction.Orange:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
             }break;
-        case global::EndGodsDataModels.PVPFaction.Red:
+        case global::EndGodsDataModels.PVPFaction.Blue:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             }break;

@@ -34,20 +34,20 @@ public sealed partial class EndgodsSerializer : TypeModel
                         ProtoReader.NoteObject(obj = new LevelInfo(), reader);
                     }
                     value = reader.ReadInt32();
-                    // Faction is stored on the wire as -1, 0 or 1 for Null, Edo and Khergit; any
+                    // Faction is stored on the wire as -1, 0 or 1 for None, Orange and Blue; any
                     // other number throws instead of producing an undefined enum value.
                     switch (value)
                     {
                         case -1:
-                            faction = PVPFaction.Null;
+                            faction = PVPFaction.None;
                             break;
 
                         case 0:
-                            faction = PVPFaction.Edo;
+                            faction = PVPFaction.Orange;
                             break;
 
                         case 1:
-                            faction = PVPFaction.Khergit;
+                            faction = PVPFaction.Blue;
                             break;
 
                         default:
@@ -476,15 +476,15 @@ public sealed partial class EndgodsSerializer : TypeModel
         // throws rather than writing a number the reader would reject.
         switch (faction)
         {
-            case PVPFaction.Null:
+            case PVPFaction.None:
                 ProtoWriter.WriteInt32(-1, writer);
                 break;
 
-            case PVPFaction.Edo:
+            case PVPFaction.Orange:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case PVPFaction.Khergit:
+            case PVPFaction.Blue:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -538,15 +538,15 @@ public sealed partial class EndgodsSerializer : TypeModel
                     switch (value)
                     {
                         case -1:
-                            faction = PVPFaction.Null;
+                            faction = PVPFaction.None;
                             break;
 
                         case 0:
-                            faction = PVPFaction.Edo;
+                            faction = PVPFaction.Orange;
                             break;
 
                         case 1:
-                            faction = PVPFaction.Khergit;
+                            faction = PVPFaction.Blue;
                             break;
 
                         default:
@@ -640,15 +640,15 @@ public sealed partial class EndgodsSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         switch (faction)
         {
-            case PVPFaction.Null:
+            case PVPFaction.None:
                 ProtoWriter.WriteInt32(-1, writer);
                 break;
 
-            case PVPFaction.Edo:
+            case PVPFaction.Orange:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
 
-            case PVPFaction.Khergit:
+            case PVPFaction.Blue:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
 
@@ -703,15 +703,15 @@ public sealed partial class EndgodsSerializer : TypeModel
                     switch (value)
                     {
                         case -1:
-                            faction = PVPFaction.Null;
+                            faction = PVPFaction.None;
                             break;
 
                         case 0:
-                            faction = PVPFaction.Edo;
+                            faction = PVPFaction.Orange;
                             break;
 
                         case 1:
-                            faction = PVPFaction.Khergit;
+                            faction = PVPFaction.Blue;
                             break;
 
                         default:

@@ -54,15 +54,15 @@ public sealed partial class EndgodsSerializer : TypeModel {
 			global::EndGodsDataModels.PVPFaction val = instance.Faction;
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			switch (val) {
-				case global::EndGodsDataModels.PVPFaction.Blue:
-					// Team side is written as a signed number with None as zero. Because Blue is
+				case global::EndGodsDataModels.PVPFaction.None:
+					// Team side is written as a signed number with None as -1. Because None is
 					// negative, its varint takes ten bytes rather than one.
 					ProtoWriter.WriteInt32((int)-1, dest);
 					break;
-				case global::EndGodsDataModels.PVPFaction.None:
+				case global::EndGodsDataModels.PVPFaction.Orange:
 					ProtoWriter.WriteInt32((int)0, dest);
 					break;
-				case global::EndGodsDataModels.PVPFaction.Red:
+				case global::EndGodsDataModels.PVPFaction.Blue:
 					ProtoWriter.WriteInt32((int)1, dest);
 					break;
 				default:
@@ -118,13 +118,13 @@ public sealed partial class EndgodsSerializer : TypeModel {
 					// value never reaches Faction.
 					switch (enumValue) {
 						case -1:
-							tmp = global::EndGodsDataModels.PVPFaction.Blue;
-							break;
-						case 0:
 							tmp = global::EndGodsDataModels.PVPFaction.None;
 							break;
+						case 0:
+							tmp = global::EndGodsDataModels.PVPFaction.Orange;
+							break;
 						case 1:
-							tmp = global::EndGodsDataModels.PVPFaction.Red;
+							tmp = global::EndGodsDataModels.PVPFaction.Blue;
 							break;
 						default:
 							source.ThrowEnumException(typeof(global::EndGodsDataModels.PVPFaction), enumValue);

@@ -45,139 +45,139 @@ public sealed partial class EndgodsSerializer : TypeModel
 		// too.
 		switch (type)
 		{
-		case SideEffectType.STATUS:
+		case SideEffectType.NONE:
 			ProtoWriter.WriteInt32(0, writer);
 			break;
-		case SideEffectType.ARMOR:
+		case SideEffectType.POISON:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case SideEffectType.BUFF:
+		case SideEffectType.ICE:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
-		case SideEffectType.PROJECTILE:
+		case SideEffectType.STUN:
 			ProtoWriter.WriteInt32(3, writer);
 			break;
-		case SideEffectType.FX:
+		case SideEffectType.DIZZY:
 			ProtoWriter.WriteInt32(4, writer);
 			break;
-		case SideEffectType.RESURRECT:
+		case SideEffectType.BLIND:
 			ProtoWriter.WriteInt32(5, writer);
 			break;
-		case SideEffectType.KNOCKBACK:
+		case SideEffectType.BOMB:
 			ProtoWriter.WriteInt32(6, writer);
 			break;
-		case SideEffectType.PURGE:
+		case SideEffectType.BURN:
 			ProtoWriter.WriteInt32(7, writer);
 			break;
-		case SideEffectType.SWAP_COLOR:
+		case SideEffectType.STICKY:
 			ProtoWriter.WriteInt32(8, writer);
 			break;
-		case SideEffectType.REVIVE:
+		case SideEffectType.ATTACK_POWER:
 			ProtoWriter.WriteInt32(9, writer);
 			break;
-		case SideEffectType.AREA_FX:
+		case SideEffectType.MAGIC_POWER:
 			ProtoWriter.WriteInt32(10, writer);
 			break;
-		case SideEffectType.PROJECTILE_AT_TARGET:
+		case SideEffectType.DODGE:
 			ProtoWriter.WriteInt32(11, writer);
 			break;
-		case SideEffectType.CHANGE_WEAPON:
+		case SideEffectType.CRIT:
 			ProtoWriter.WriteInt32(12, writer);
 			break;
-		case SideEffectType.DASH:
+		case SideEffectType.MOVE_SPEED:
 			ProtoWriter.WriteInt32(13, writer);
 			break;
-		case SideEffectType.LEACH_STATUS:
+		case SideEffectType.HP_OVER_TIME:
 			ProtoWriter.WriteInt32(14, writer);
 			break;
-		case SideEffectType.ABSORB_DAMAGE:
+		case SideEffectType.HEAL:
 			ProtoWriter.WriteInt32(15, writer);
 			break;
-		case SideEffectType.ABSORB_BUFF:
+		case SideEffectType.POISON_H:
 			ProtoWriter.WriteInt32(16, writer);
 			break;
-		case SideEffectType.TIMER:
+		case SideEffectType.WARNING_MATH:
 			ProtoWriter.WriteInt32(17, writer);
 			break;
-		case SideEffectType.SPIN_BUFF:
+		case SideEffectType.WARNING_CHEST:
 			ProtoWriter.WriteInt32(18, writer);
 			break;
-		case SideEffectType.ONOMATOPIA:
+		case SideEffectType.REPOSITION:
 			ProtoWriter.WriteInt32(19, writer);
 			break;
-		case SideEffectType.UNPARRYABLE:
+		case SideEffectType.SHADER:
 			ProtoWriter.WriteInt32(20, writer);
 			break;
-		case SideEffectType.EXTRAPOLATE:
+		case SideEffectType.DAMAGE_CAUSED_BONUS:
 			ProtoWriter.WriteInt32(21, writer);
 			break;
-		case SideEffectType.LINEAR_PROJECTILE:
+		case SideEffectType.DAMAGE_RECEIVED_BONUS:
 			ProtoWriter.WriteInt32(22, writer);
 			break;
-		case SideEffectType.SHADER:
+		case SideEffectType.UNDYING_WILL:
 			ProtoWriter.WriteInt32(23, writer);
 			break;
-		case SideEffectType.AI_ATTACK:
+		case SideEffectType.CLAIRVOYANCE:
 			ProtoWriter.WriteInt32(24, writer);
 			break;
-		case SideEffectType.AI_SPECIAL:
+		case SideEffectType.COLD_HEART:
 			ProtoWriter.WriteInt32(25, writer);
 			break;
-		case SideEffectType.STUN_SPIN:
+		case SideEffectType.MIGHTY_FURY:
 			ProtoWriter.WriteInt32(26, writer);
 			break;
-		case SideEffectType.SHADOW_CLONE:
+		case SideEffectType.QUICK_MAGIC:
 			ProtoWriter.WriteInt32(27, writer);
 			break;
-		case SideEffectType.EMPOWER_DAMAGE:
+		case SideEffectType.KNOCK_UP:
 			ProtoWriter.WriteInt32(28, writer);
 			break;
-		case SideEffectType.LEVITATE:
+		case SideEffectType.DIVERSION:
 			ProtoWriter.WriteInt32(29, writer);
 			break;
-		case SideEffectType.GROUND_EFFECT:
+		case SideEffectType.CONTROL_BLOCK:
 			ProtoWriter.WriteInt32(30, writer);
 			break;
-		case SideEffectType.COUNTER:
+		case SideEffectType.WATCHER:
 			ProtoWriter.WriteInt32(31, writer);
 			break;
-		case SideEffectType.MINE:
+		case SideEffectType.COUNT_DOWN_BOMB:
 			ProtoWriter.WriteInt32(32, writer);
 			break;
-		case SideEffectType.INTERACT:
+		case SideEffectType.FADING:
 			ProtoWriter.WriteInt32(33, writer);
 			break;
-		case SideEffectType.WARP:
+		case SideEffectType.EXHAUSTION:
 			ProtoWriter.WriteInt32(34, writer);
 			break;
-		case SideEffectType.STEALTH:
+		case SideEffectType.ADVANCE:
 			ProtoWriter.WriteInt32(35, writer);
 			break;
-		case SideEffectType.DYNAMIC_PROJECTILE:
+		case SideEffectType.VOLCANO:
 			ProtoWriter.WriteInt32(36, writer);
 			break;
-		case SideEffectType.SUMMON:
+		case SideEffectType.ABSORB:
 			ProtoWriter.WriteInt32(37, writer);
 			break;
-		case SideEffectType.HIDE_HP:
+		case SideEffectType.VAMPIRE:
 			ProtoWriter.WriteInt32(38, writer);
 			break;
-		case SideEffectType.POISON:
+		case SideEffectType.ROOT:
 			ProtoWriter.WriteInt32(39, writer);
 			break;
-		case SideEffectType.ROOT:
+		case SideEffectType.PULL:
 			ProtoWriter.WriteInt32(40, writer);
 			break;
-		case SideEffectType.BOSS_FIGHT:
+		case SideEffectType.DARKNESS:
 			ProtoWriter.WriteInt32(41, writer);
 			break;
-		case SideEffectType.AMMO_SUPPLY:
+		case SideEffectType.LIGHT:
 			ProtoWriter.WriteInt32(42, writer);
 			break;
-		case SideEffectType.GAIN_SUPER:
+		case SideEffectType.MAGIC_BLOCK:
 			ProtoWriter.WriteInt32(43, writer);
 			break;
-		case SideEffectType.SUPER:
+		case SideEffectType.GRAB:
 			ProtoWriter.WriteInt32(44, writer);
 			break;
 		// Any value outside the 45 listed members, such as a cast integer or a newly added member
@@ -359,139 +359,139 @@ public sealed partial class EndgodsSerializer : TypeModel
 				switch (rawType)
 				{
 				case 0:
-					type = SideEffectType.STATUS;
+					type = SideEffectType.NONE;
 					break;
 				case 1:
-					type = SideEffectType.ARMOR;
-					break;
-				case 2:
-					type = SideEffectType.BUFF;
-					break;
-				case 3:
-					type = SideEffectType.PROJECTILE;
-					break;
-				case 4:
-					type = SideEffectType.FX;
-					break;
-				case 5:
-					type = SideEffectType.RESURRECT;
-					break;
-				case 6:
-					type = SideEffectType.KNOCKBACK;
-					break;
-				case 7:
-					type = SideEffectType.PURGE;
-					break;
-				case 8:
-					type = SideEffectType.SWAP_COLOR;
-					break;
-				case 9:
-					type = SideEffectType.REVIVE;
-					break;
-				case 10:
-					type = SideEffectType.AREA_FX;
-					break;
-				case 11:
-					type = SideEffectType.PROJECTILE_AT_TARGET;
-					break;
-				case 12:
-					type = SideEffectType.CHANGE_WEAPON;
-					break;
-				case 13:
-					type = SideEffectType.DASH;
-					break;
-				case 14:
-					type = SideEffectType.LEACH_STATUS;
-					break;
-				case 15:
-					type = SideEffectType.ABSORB_DAMAGE;
-					break;
-				case 16:
-					type = SideEffectType.ABSORB_BUFF;
-					break;
-				case 17:
-					type = SideEffectType.TIMER;
-					break;
-				case 18:
-					type = SideEffectType.SPIN_BUFF;
-					break;
-				case 19:
-					type = SideEffectType.ONOMATOPIA;
-					break;
-				case 20:
-					type = SideEffectType.UNPARRYABLE;
-					break;
-				case 21:
-					type = SideEffectType.EXTRAPOLATE;
-					break;
-				case 22:
-					type = SideEffectType.LINEAR_PROJECTILE;
-					break;
-				case 23:
-					type = SideEffectType.SHADER;
-					break;
-				case 24:
-					type = SideEffectType.AI_ATTACK;
-					break;
-				case 25:
-					type = SideEffectType.AI_SPECIAL;
-					break;
-				case 26:
-					type = SideEffectType.STUN_SPIN;
-					break;
-				case 27:
-					type = SideEffectType.SHADOW_CLONE;
-					break;
-				case 28:
-					type = SideEffectType.EMPOWER_DAMAGE;
-					break;
-				case 29:
-					type = SideEffectType.LEVITATE;
-					break;
-				case 30:
-					type = SideEffectType.GROUND_EFFECT;
-					break;
-				case 31:
-					type = SideEffectType.COUNTER;
-					break;
-				case 32:
-					type = SideEffectType.MINE;
-					break;
-				case 33:
-					type = SideEffectType.INTERACT;
-					break;
-				case 34:
-					type = SideEffectType.WARP;
-					break;
-				case 35:
-					type = SideEffectType.STEALTH;
-					break;
-				case 36:
-					type = SideEffectType.DYNAMIC_PROJECTILE;
-					break;
-				case 37:
-					type = SideEffectType.SUMMON;
-					break;
-				case 38:
-					type = SideEffectType.HIDE_HP;
-					break;
-				case 39:
 					type = SideEffectType.POISON;
 					break;
-				case 40:
+				case 2:
+					type = SideEffectType.ICE;
+					break;
+				case 3:
+					type = SideEffectType.STUN;
+					break;
+				case 4:
+					type = SideEffectType.DIZZY;
+					break;
+				case 5:
+					type = SideEffectType.BLIND;
+					break;
+				case 6:
+					type = SideEffectType.BOMB;
+					break;
+				case 7:
+					type = SideEffectType.BURN;
+					break;
+				case 8:
+					type = SideEffectType.STICKY;
+					break;
+				case 9:
+					type = SideEffectType.ATTACK_POWER;
+					break;
+				case 10:
+					type = SideEffectType.MAGIC_POWER;
+					break;
+				case 11:
+					type = SideEffectType.DODGE;
+					break;
+				case 12:
+					type = SideEffectType.CRIT;
+					break;
+				case 13:
+					type = SideEffectType.MOVE_SPEED;
+					break;
+				case 14:
+					type = SideEffectType.HP_OVER_TIME;
+					break;
+				case 15:
+					type = SideEffectType.HEAL;
+					break;
+				case 16:
+					type = SideEffectType.POISON_H;
+					break;
+				case 17:
+					type = SideEffectType.WARNING_MATH;
+					break;
+				case 18:
+					type = SideEffectType.WARNING_CHEST;
+					break;
+				case 19:
+					type = SideEffectType.REPOSITION;
+					break;
+				case 20:
+					type = SideEffectType.SHADER;
+					break;
+				case 21:
+					type = SideEffectType.DAMAGE_CAUSED_BONUS;
+					break;
+				case 22:
+					type = SideEffectType.DAMAGE_RECEIVED_BONUS;
+					break;
+				case 23:
+					type = SideEffectType.UNDYING_WILL;
+					break;
+				case 24:
+					type = SideEffectType.CLAIRVOYANCE;
+					break;
+				case 25:
+					type = SideEffectType.COLD_HEART;
+					break;
+				case 26:
+					type = SideEffectType.MIGHTY_FURY;
+					break;
+				case 27:
+					type = SideEffectType.QUICK_MAGIC;
+					break;
+				case 28:
+					type = SideEffectType.KNOCK_UP;
+					break;
+				case 29:
+					type = SideEffectType.DIVERSION;
+					break;
+				case 30:
+					type = SideEffectType.CONTROL_BLOCK;
+					break;
+				case 31:
+					type = SideEffectType.WATCHER;
+					break;
+				case 32:
+					type = SideEffectType.COUNT_DOWN_BOMB;
+					break;
+				case 33:
+					type = SideEffectType.FADING;
+					break;
+				case 34:
+					type = SideEffectType.EXHAUSTION;
+					break;
+				case 35:
+					type = SideEffectType.ADVANCE;
+					break;
+				case 36:
+					type = SideEffectType.VOLCANO;
+					break;
+				case 37:
+					type = SideEffectType.ABSORB;
+					break;
+				case 38:
+					type = SideEffectType.VAMPIRE;
+					break;
+				case 39:
 					type = SideEffectType.ROOT;
 					break;
+				case 40:
+					type = SideEffectType.PULL;
+					break;
 				case 41:
-					type = SideEffectType.BOSS_FIGHT;
+					type = SideEffectType.DARKNESS;
 					break;
 				case 42:
-					type = SideEffectType.AMMO_SUPPLY;
+					type = SideEffectType.LIGHT;
 					break;
 				case 43:
-					type = SideEffectType.GAIN_SUPER;
+					type = SideEffectType.MAGIC_BLOCK;
 					break;
 				case 44:
-					type = SideEffectType.SUPER;
+					type = SideEffectType.GRAB;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(SideEffectType), rawType);

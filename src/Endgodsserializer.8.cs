@@ -643,7 +643,7 @@ public sealed partial class EndgodsSerializer : TypeModel
 
 	/// <summary>
 	/// The enum is mapped to explicit wire numbers, not cast, so reordering LANGUAGE_ID members
-	/// does not change stored data. Values outside en, es, fr throw.
+	/// does not change stored data. Values outside ENG, SP, VN throw.
 	/// </summary>
 	private static void Write(StringInfo item, ProtoWriter writer)
 	{
@@ -651,13 +651,13 @@ public sealed partial class EndgodsSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (lan_id)
 		{
-		case LANGUAGE_ID.en:
+		case LANGUAGE_ID.ENG:
 			ProtoWriter.WriteInt32(0, writer);
 			break;
-		case LANGUAGE_ID.es:
+		case LANGUAGE_ID.SP:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case LANGUAGE_ID.fr:
+		case LANGUAGE_ID.VN:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
 		default:
@@ -690,13 +690,13 @@ public sealed partial class EndgodsSerializer : TypeModel
 				switch (languageValue)
 				{
 				case 0:
-					id = LANGUAGE_ID.en;
+					id = LANGUAGE_ID.ENG;
 					break;
 				case 1:
-					id = LANGUAGE_ID.es;
+					id = LANGUAGE_ID.SP;
 					break;
 				case 2:
-					id = LANGUAGE_ID.fr;
+					id = LANGUAGE_ID.VN;
 					break;
 				// An unknown language number throws instead of being stored as a raw enum value.
 				default:
