@@ -27,11 +27,9 @@ static class Wire
 		return (T)Read(bytes, typeof(T), into);
 	}
 
-	public static object RoundTrip(object value)
+	public static void RoundTrip(object value)
 	{
-		object back = Read(Bytes(value), value.GetType());
-		Assert.Equivalent(value, back, strict: true);
-		return back;
+		Assert.Equivalent(value, Read(Bytes(value), value.GetType()), strict: true);
 	}
 
 	// The Int32 value of the first occurrence of a field in a top-level message.
