@@ -276,8 +276,8 @@ public sealed partial class EndgodsSerializer : global::ProtoBuf.Meta.TypeModel
         return instance;
     }
     /// <summary>
-    /// Unlike the other writers, this one has no exact-type check. A derived instance is written
-    /// using only these members.
+    /// Unlike the other writers, this one has no exact-type check: LevelDialogInfo is a struct, so
+    /// no derived instance can reach it.
     /// </summary>
     private static void Write(global::EndGodsDataModels.LevelDialogInfo instance, global::ProtoBuf.ProtoWriter dest)
     {
@@ -323,9 +323,9 @@ public sealed partial class EndgodsSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteInt32(old__Index, dest);
     }
     /// <summary>
-    /// Unlike the product reader, this one never creates an instance. The caller must pass a
-    /// non-null instance, or the first known field will fail on member assignment. An empty payload
-    /// returns the instance unchanged.
+    /// Unlike the product reader, this one never creates an instance: it fills in and returns the
+    /// struct value it is given, so the caller's starting value decides the defaults for missing
+    /// fields. An empty payload returns the value unchanged.
     /// </summary>
     private static global::EndGodsDataModels.LevelDialogInfo Read(global::EndGodsDataModels.LevelDialogInfo instance, global::ProtoBuf.ProtoReader source)
     {

@@ -546,8 +546,8 @@ public sealed partial class EndgodsSerializer : global::ProtoBuf.Meta.TypeModel
 				// The incoming StringInfo is passed so the nested Read can merge into it.
 				var readInfo = Read(obj, source);
 				global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-				// Unlike the buff entry, the result replaces the stored value even when it is
-				// null.
+				// Unlike the buff entry, the result replaces the stored value with no null check;
+				// StringInfo is a struct, so there is no null to guard against.
 				stringInfo = readInfo;
 				break;
 			}

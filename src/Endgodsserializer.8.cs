@@ -673,8 +673,8 @@ public sealed partial class EndgodsSerializer : TypeModel
 	}
 
 	/// <summary>
-	/// Unlike the record readers, item is used as given and never created here, so callers must
-	/// pass a non-null StringInfo.
+	/// Unlike the record readers, item is used as given and never created here; the struct value
+	/// passed in supplies the defaults for missing fields.
 	/// </summary>
 	private static StringInfo Read(StringInfo item, ProtoReader reader)
 	{
@@ -754,7 +754,7 @@ public sealed partial class EndgodsSerializer : TypeModel
 	}
 
 	/// <summary>
-	/// item must be non-null; it is read into directly without creating a new table.
+	/// item is a struct value; it is read into directly without creating a new table.
 	/// </summary>
 	private static StringTable Read(StringTable item, ProtoReader reader)
 	{
@@ -869,8 +869,8 @@ public sealed partial class EndgodsSerializer : TypeModel
 	}
 
 	/// <summary>
-	/// The StringTable is written even when null; Write(StringTable) then dereferences it, so a
-	/// null value is not supported here.
+	/// The StringTable is always written: it is a struct, so an entry always has a value, and a
+	/// default table goes out as id 0 with no entries.
 	/// </summary>
 	private static void Write(KeyValuePair<int, StringTable> item, ProtoWriter writer)
 	{
@@ -885,7 +885,8 @@ public sealed partial class EndgodsSerializer : TypeModel
 	}
 
 	/// <summary>
-	/// If field 2 is absent the returned pair keeps the value from item, which may be null.
+	/// If field 2 is absent the returned pair keeps the value from item, which may be the default
+	/// table.
 	/// </summary>
 	private static KeyValuePair<int, StringTable> Read(KeyValuePair<int, StringTable> item, ProtoReader reader)
 	{
