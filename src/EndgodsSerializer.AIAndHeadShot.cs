@@ -3,11 +3,6 @@ using ProtoBuf.Meta;
 using System;
 using System.Collections.Generic;
 using EndGodsDataModels;
-using EndGodsDataModels;
-using EndGodsDataModels;
-using EndGodsDataModels;
-using EndGodsDataModels;
-using EndGodsDataModels;
 
 public sealed partial class EndgodsSerializer : TypeModel {
 

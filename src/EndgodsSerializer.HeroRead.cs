@@ -3,7 +3,6 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using System.Collections.Generic;
 using System.Collections;
-using System.Collections.Generic;
 using EndGodsDataModels;
 #pragma warning disable CS8981, CS0612, CS1591
 public sealed partial class EndgodsSerializer : global::ProtoBuf.Meta.TypeModel
