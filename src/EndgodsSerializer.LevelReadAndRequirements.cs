@@ -352,11 +352,10 @@ public sealed partial class EndgodsSerializer : TypeModel
                         do
                         {
                             List<LevelDialogInfo> target = levelDialogList;
-                            LevelDialogInfo dialog;
                             SubItemToken token = ProtoReader.StartSubItem(reader);
                             // The dialog entry is read from a default value, so the nested reader
                             // starts from a blank instance for each element.
-                            LevelDialogInfo info = Read(dialog = default(LevelDialogInfo), reader);
+                            LevelDialogInfo info = Read(default(LevelDialogInfo), reader);
                             ProtoReader.EndSubItem(token, reader);
                             target.Add(info);
                             continue;
@@ -737,9 +736,8 @@ public sealed partial class EndgodsSerializer : TypeModel
                         do
                         {
                             List<RequiredHeroInfoEntry> target = heroReqIds;
-                            RequiredHeroInfoEntry template;
                             SubItemToken token = ProtoReader.StartSubItem(reader);
-                            RequiredHeroInfoEntry entry = Read(template = default(RequiredHeroInfoEntry), reader);
+                            RequiredHeroInfoEntry entry = Read(default(RequiredHeroInfoEntry), reader);
                             ProtoReader.EndSubItem(token, reader);
                             target.Add(entry);
                             continue;
