@@ -39,37 +39,37 @@ public sealed partial class EndgodsSerializer : global::ProtoBuf.Meta.TypeModel
                     // it.
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     tmp = reader.ReadInt32();
-                    ((global::EndGodsDataModels.HeroInfo)obj).Id = tmp;
+                    obj.Id = tmp;
                     break;
                 case 2: //UpgradeID
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     tmp = reader.ReadInt32();
-                    ((global::EndGodsDataModels.HeroInfo)obj).UpgradeID = tmp;
+                    obj.UpgradeID = tmp;
                     break;
                 case 3: //DowngradeID
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     tmp = reader.ReadInt32();
-                    ((global::EndGodsDataModels.HeroInfo)obj).DowngradeID = tmp;
+                    obj.DowngradeID = tmp;
                     break;
                 case 4: //ForceBuy
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     bool tmpforbuy = reader.ReadBoolean();
-                    ((global::EndGodsDataModels.HeroInfo)obj).ForceBuy = tmpforbuy;
+                    obj.ForceBuy = tmpforbuy;
                     break;
                 case 5: //Level
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     tmp = reader.ReadInt32();
-                    ((global::EndGodsDataModels.HeroInfo)obj).Level = tmp;
+                    obj.Level = tmp;
                     break;
                 case 6: //Name
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     tmp = reader.ReadInt32();
-                    ((global::EndGodsDataModels.HeroInfo)obj).Name = tmp;
+                    obj.Name = tmp;
                     break;
                 case 7: //PoolSize
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     tmp = reader.ReadInt32();
-                    ((global::EndGodsDataModels.HeroInfo)obj).PoolSize = tmp;
+                    obj.PoolSize = tmp;
                     break;
                 case 8: //Prefab
                     // A null string leaves the existing Prefab unchanged instead of clearing it.
@@ -77,85 +77,85 @@ public sealed partial class EndgodsSerializer : global::ProtoBuf.Meta.TypeModel
                     string tmp1 = default;
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     tmp1 = reader.ReadString();
-                    if (tmp1 != null) ((global::EndGodsDataModels.HeroInfo)obj).Prefab = tmp1;
+                    if (tmp1 != null) obj.Prefab = tmp1;
                     break;
                 case 9: //Health
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     tmp = reader.ReadInt32();
-                    ((global::EndGodsDataModels.HeroInfo)obj).Health = tmp;
+                    obj.Health = tmp;
                     break;
                 case 10: //Cost
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     tmp = reader.ReadInt32();
-                    ((global::EndGodsDataModels.HeroInfo)obj).Cost = tmp;
+                    obj.Cost = tmp;
                     break;
                 case 11: //Cooldown
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     float tmp2 = reader.ReadSingle();
-                    ((global::EndGodsDataModels.HeroInfo)obj).Cooldown = tmp2;
+                    obj.Cooldown = tmp2;
                     break;
                 case 12: //Speed
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     tmp2 = reader.ReadSingle();
-                    ((global::EndGodsDataModels.HeroInfo)obj).Speed = tmp2;
+                    obj.Speed = tmp2;
                     break;
                 case 13: //Faction
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     tmp = reader.ReadInt32();
-                    ((global::EndGodsDataModels.HeroInfo)obj).Faction = tmp;
+                    obj.Faction = tmp;
                     break;
                 case 14: //StatsDamage
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     tmp = reader.ReadInt32();
-                    ((global::EndGodsDataModels.HeroInfo)obj).StatsDamage = tmp;
+                    obj.StatsDamage = tmp;
                     break;
                 case 15: //SpriteName
                     string tmp3 = default;
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     tmp3 = reader.ReadString();
-                    if (tmp3 != null) ((global::EndGodsDataModels.HeroInfo)obj).SpriteName = tmp3;
+                    if (tmp3 != null) obj.SpriteName = tmp3;
                     break;
                 case 16: //Description
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     tmp = reader.ReadInt32();
-                    ((global::EndGodsDataModels.HeroInfo)obj).Description = tmp;
+                    obj.Description = tmp;
                     break;
                 case 17: //GoldPrice
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     tmp = reader.ReadInt32();
-                    ((global::EndGodsDataModels.HeroInfo)obj).GoldPrice = tmp;
+                    obj.GoldPrice = tmp;
                     break;
                 case 18: //DiamondPrice
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     tmp = reader.ReadInt32();
-                    ((global::EndGodsDataModels.HeroInfo)obj).DiamondPrice = tmp;
+                    obj.DiamondPrice = tmp;
                     break;
                 case 19: //LimitedEdition
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     bool tmp4 = reader.ReadBoolean();
-                    ((global::EndGodsDataModels.HeroInfo)obj).LimitedEdition = tmp4;
+                    obj.LimitedEdition = tmp4;
                     break;
                 case 20: //TotalNum
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     tmp = reader.ReadInt32();
-                    ((global::EndGodsDataModels.HeroInfo)obj).TotalNum = tmp;
+                    obj.TotalNum = tmp;
                     break;
                 case 21: //RemainingNum
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     tmp = reader.ReadInt32();
-                    ((global::EndGodsDataModels.HeroInfo)obj).RemainingNum = tmp;
+                    obj.RemainingNum = tmp;
                     break;
                 case 22: //Collected
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     tmp4 = reader.ReadBoolean();
-                    ((global::EndGodsDataModels.HeroInfo)obj).Collected = tmp4;
+                    obj.Collected = tmp4;
                     break;
                 case 23: //Skills
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     // The existing list is kept so that repeated occurrences of field 23,
                     // including ones spread across the message, append to it rather than replace
                     // it.
-                    List<global::EndGodsDataModels.SkillInfo> __pbn__Skills = ((global::EndGodsDataModels.HeroInfo)obj).Skills, __pbn__Skills_init = __pbn__Skills;
+                    List<global::EndGodsDataModels.SkillInfo> __pbn__Skills = obj.Skills, __pbn__Skills_init = __pbn__Skills;
                     __pbn__Skills ??= new global::System.Collections.Generic.List<global::EndGodsDataModels.SkillInfo>();
                     // Saves this field's number so the loop keeps consuming consecutive entries
                     // with the same number. TryReadFieldHeader only moves forward when the next
@@ -167,7 +167,7 @@ public sealed partial class EndgodsSerializer : global::ProtoBuf.Meta.TypeModel
                         // EndSubItem must stay paired so the reader ends exactly at the
                         // sub-message's boundary.
                         var tmpSkill = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        ((global::System.Collections.Generic.List<global::EndGodsDataModels.SkillInfo>)__pbn__Skills).Add(Read((global::EndGodsDataModels.SkillInfo)null, reader));
+                        __pbn__Skills.Add(Read((global::EndGodsDataModels.SkillInfo)null, reader));
                         global::ProtoBuf.ProtoReader.EndSubItem(tmpSkill, reader);
                     } while (reader.TryReadFieldHeader(fieldNumber));
 
@@ -176,46 +176,46 @@ public sealed partial class EndgodsSerializer : global::ProtoBuf.Meta.TypeModel
                     // filled in place, no assignment is made. For example, an object whose Skills
                     // list is null ends up with a new list holding the skills read. An object that
                     // already has a list gets those skills appended to it.
-                    __pbn__Skills_init = (object)__pbn__Skills_init == (object)__pbn__Skills ? null : __pbn__Skills;
+                    __pbn__Skills_init = __pbn__Skills_init == __pbn__Skills ? null : __pbn__Skills;
 
-                    if (__pbn__Skills_init != null) ((global::EndGodsDataModels.HeroInfo)obj).Skills = __pbn__Skills;
+                    if (__pbn__Skills_init != null) obj.Skills = __pbn__Skills;
                     break;
                 case 24: //DamageToThrone
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     tmp = reader.ReadInt32();
-                    ((global::EndGodsDataModels.HeroInfo)obj).DamageToThrone = tmp;
+                    obj.DamageToThrone = tmp;
                     break;
                 case 25: //Ability
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     string tmpAbility = reader.ReadString();
-                    if (tmpAbility != null) ((global::EndGodsDataModels.HeroInfo)obj).Ability = tmpAbility;
+                    if (tmpAbility != null) obj.Ability = tmpAbility;
                     break;
                 case 26: //ShelfScale
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     tmp2 = reader.ReadSingle();
-                    ((global::EndGodsDataModels.HeroInfo)obj).ShelfScale = tmp2;
+                    obj.ShelfScale = tmp2;
                     break;
                 case 27: //LevelReqs
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     // Same append-and-write-back-if-new rule as Skills, applied to PveLevelInfo
                     // entries.
-                    List<global::EndGodsDataModels.PveLevelInfo> __pbn__LevelReqs = ((global::EndGodsDataModels.HeroInfo)obj).LevelReqs, __pbn__LevelReqs_init = __pbn__LevelReqs;
+                    List<global::EndGodsDataModels.PveLevelInfo> __pbn__LevelReqs = obj.LevelReqs, __pbn__LevelReqs_init = __pbn__LevelReqs;
                     __pbn__LevelReqs ??= new global::System.Collections.Generic.List<global::EndGodsDataModels.PveLevelInfo>();
                     fieldNumber = reader.FieldNumber;
                     do
                     {
                         var tmpLevelReqs = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        ((global::System.Collections.Generic.List<global::EndGodsDataModels.PveLevelInfo>)__pbn__LevelReqs).Add(Read((global::EndGodsDataModels.PveLevelInfo)null, reader));
+                        __pbn__LevelReqs.Add(Read((global::EndGodsDataModels.PveLevelInfo)null, reader));
                         global::ProtoBuf.ProtoReader.EndSubItem(tmpLevelReqs, reader);
                     } while (reader.TryReadFieldHeader(fieldNumber));
 
-                    __pbn__LevelReqs_init = (object)__pbn__LevelReqs_init == (object)__pbn__LevelReqs ? null : __pbn__LevelReqs;
+                    __pbn__LevelReqs_init = __pbn__LevelReqs_init == __pbn__LevelReqs ? null : __pbn__LevelReqs;
 
-                    if (__pbn__LevelReqs_init != null) ((global::EndGodsDataModels.HeroInfo)obj).LevelReqs = __pbn__LevelReqs;
+                    if (__pbn__LevelReqs_init != null) obj.LevelReqs = __pbn__LevelReqs;
                     break;
                 case 28: //HeroReqIds
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                    List<int> __pbn__HeroReqIds = ((global::EndGodsDataModels.HeroInfo)obj).HeroReqIds, __pbn__HeroReqIds_init = __pbn__HeroReqIds;
+                    List<int> __pbn__HeroReqIds = obj.HeroReqIds, __pbn__HeroReqIds_init = __pbn__HeroReqIds;
                     __pbn__HeroReqIds ??= new global::System.Collections.Generic.List<int>();
                     // Accepts both encodings of a repeated int. Packed form arrives as a single
                     // length-delimited block of varints; unpacked form arrives as one varint per
@@ -224,7 +224,7 @@ public sealed partial class EndgodsSerializer : global::ProtoBuf.Meta.TypeModel
                     if (reader.WireType == global::ProtoBuf.WireType.String)
                     {
                         SubItemToken tmpHeroReqIds = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, reader)) ((global::System.Collections.Generic.List<int>)__pbn__HeroReqIds).Add(reader.ReadInt32());
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, reader)) __pbn__HeroReqIds.Add(reader.ReadInt32());
                         global::ProtoBuf.ProtoReader.EndSubItem(tmpHeroReqIds, reader);
                     }
                     else
@@ -235,24 +235,24 @@ public sealed partial class EndgodsSerializer : global::ProtoBuf.Meta.TypeModel
                         fieldNumber = reader.FieldNumber;
                         do
                         {
-                            ((global::System.Collections.Generic.List<int>)__pbn__HeroReqIds).Add(reader.ReadInt32());
+                            __pbn__HeroReqIds.Add(reader.ReadInt32());
                         } while (reader.TryReadFieldHeader(fieldNumber));
                     }
 
                     // Written back only if the list was newly created here, as with Skills.
-                    __pbn__HeroReqIds_init = (object)__pbn__HeroReqIds_init == (object)__pbn__HeroReqIds ? null : __pbn__HeroReqIds;
+                    __pbn__HeroReqIds_init = __pbn__HeroReqIds_init == __pbn__HeroReqIds ? null : __pbn__HeroReqIds;
 
-                    if (__pbn__HeroReqIds_init != null) ((global::EndGodsDataModels.HeroInfo)obj).HeroReqIds = __pbn__HeroReqIds;
+                    if (__pbn__HeroReqIds_init != null) obj.HeroReqIds = __pbn__HeroReqIds;
                     break;
                 case 29: //SkinIds
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     // Same packed/unpacked handling and write-back rule as HeroReqIds.
-                    List<int> __pbn__SkinIds = ((global::EndGodsDataModels.HeroInfo)obj).SkinIds, __pbn__SkinIds_init = __pbn__SkinIds;
+                    List<int> __pbn__SkinIds = obj.SkinIds, __pbn__SkinIds_init = __pbn__SkinIds;
                     __pbn__SkinIds ??= new global::System.Collections.Generic.List<int>();
                     if (reader.WireType == global::ProtoBuf.WireType.String)
                     {
                         SubItemToken tmpSkinIds = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, reader)) ((global::System.Collections.Generic.List<int>)__pbn__SkinIds).Add(reader.ReadInt32());
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, reader)) __pbn__SkinIds.Add(reader.ReadInt32());
                         global::ProtoBuf.ProtoReader.EndSubItem(tmpSkinIds, reader);
                     }
                     else
@@ -260,74 +260,74 @@ public sealed partial class EndgodsSerializer : global::ProtoBuf.Meta.TypeModel
                         fieldNumber = reader.FieldNumber;
                         do
                         {
-                            ((global::System.Collections.Generic.List<int>)__pbn__SkinIds).Add(reader.ReadInt32());
+                            __pbn__SkinIds.Add(reader.ReadInt32());
                         } while (reader.TryReadFieldHeader(fieldNumber));
                     }
 
                     // Written back only if the list was newly created here.
-                    __pbn__SkinIds_init = (object)__pbn__SkinIds_init == (object)__pbn__SkinIds ? null : __pbn__SkinIds;
+                    __pbn__SkinIds_init = __pbn__SkinIds_init == __pbn__SkinIds ? null : __pbn__SkinIds;
 
-                    if (__pbn__SkinIds_init != null) ((global::EndGodsDataModels.HeroInfo)obj).SkinIds = __pbn__SkinIds;
+                    if (__pbn__SkinIds_init != null) obj.SkinIds = __pbn__SkinIds;
                     break;
                 case 30: //HeroReqCount
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     // The current value is passed into Read so an existing RequiredHeroInfo is
                     // merged into rather than replaced. If it is null, Read builds a new one.
-                    global::EndGodsDataModels.RequiredHeroInfo tmpHeroReqCount = ((global::EndGodsDataModels.HeroInfo)obj).HeroReqCount;
+                    global::EndGodsDataModels.RequiredHeroInfo tmpHeroReqCount = obj.HeroReqCount;
                     var tmpHeroReqCountBegin = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     global::EndGodsDataModels.RequiredHeroInfo tmpHeroReqCount1 = Read(tmpHeroReqCount, reader);
                     global::ProtoBuf.ProtoReader.EndSubItem(tmpHeroReqCountBegin, reader);
                     // The property is only overwritten when Read returned an object.
-                    if (tmpHeroReqCount1 != null) ((global::EndGodsDataModels.HeroInfo)obj).HeroReqCount = tmpHeroReqCount1;
+                    if (tmpHeroReqCount1 != null) obj.HeroReqCount = tmpHeroReqCount1;
                     break;
                 case 31: //ReqPlayerLevel
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     tmp = reader.ReadInt32();
-                    ((global::EndGodsDataModels.HeroInfo)obj).ReqPlayerLevel = tmp;
+                    obj.ReqPlayerLevel = tmp;
                     break;
                 case 32: //ReqLogin
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     tmp4 = reader.ReadBoolean();
-                    ((global::EndGodsDataModels.HeroInfo)obj).ReqLogin = tmp4;
+                    obj.ReqLogin = tmp4;
                     break;
                 case 33: //ReqPvpWins
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     // Merges into the existing RequiredPVPWinInfo in the same way as HeroReqCount.
-                    global::EndGodsDataModels.RequiredPVPWinInfo tmpReqPvpWins = ((global::EndGodsDataModels.HeroInfo)obj).ReqPvpWins;
+                    global::EndGodsDataModels.RequiredPVPWinInfo tmpReqPvpWins = obj.ReqPvpWins;
                     var tmpReqPvpWinsBegin = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     global::EndGodsDataModels.RequiredPVPWinInfo tmpReqPvpWins1 = Read(tmpReqPvpWins, reader);
                     global::ProtoBuf.ProtoReader.EndSubItem(tmpReqPvpWinsBegin, reader);
-                    if (tmpReqPvpWins1 != null) ((global::EndGodsDataModels.HeroInfo)obj).ReqPvpWins = tmpReqPvpWins1;
+                    if (tmpReqPvpWins1 != null) obj.ReqPvpWins = tmpReqPvpWins1;
                     break;
                 case 34: //ReqFriends
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     tmp = reader.ReadInt32();
-                    ((global::EndGodsDataModels.HeroInfo)obj).ReqFriends = tmp;
+                    obj.ReqFriends = tmp;
                     break;
                 case 35: //ReqBuyGold
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     tmp4 = reader.ReadBoolean();
-                    ((global::EndGodsDataModels.HeroInfo)obj).ReqBuyGold = tmp4;
+                    obj.ReqBuyGold = tmp4;
                     break;
                 case 36: //ReqBuyRune
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     tmp4 = reader.ReadBoolean();
-                    ((global::EndGodsDataModels.HeroInfo)obj).ReqBuyRune = tmp4;
+                    obj.ReqBuyRune = tmp4;
                     break;
                 case 37: //ReqBuyInApp
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     tmp4 = reader.ReadBoolean();
-                    ((global::EndGodsDataModels.HeroInfo)obj).ReqBuyInApp = tmp4;
+                    obj.ReqBuyInApp = tmp4;
                     break;
                 case 38: //ReqCompleteTut
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     tmp4 = reader.ReadBoolean();
-                    ((global::EndGodsDataModels.HeroInfo)obj).ReqCompleteTut = tmp4;
+                    obj.ReqCompleteTut = tmp4;
                     break;
                 case 39: //ReqBuySkin
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     tmp = reader.ReadInt32();
-                    ((global::EndGodsDataModels.HeroInfo)obj).ReqBuySkin = tmp;
+                    obj.ReqBuySkin = tmp;
                     break;
                 case 40: //ReqPlayGameType
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -357,32 +357,32 @@ public sealed partial class EndgodsSerializer : global::ProtoBuf.Meta.TypeModel
                             reader.ThrowEnumException(typeof(global::EndGodsDataModels.GAMETYPE), tmp);
                             break;
                     }
-                    ((global::EndGodsDataModels.HeroInfo)obj).ReqPlayGameType = __pbn__ReqPlayGameType;
+                    obj.ReqPlayGameType = __pbn__ReqPlayGameType;
                     break;
                 case 41: //DialogID
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     tmp = reader.ReadInt32();
-                    ((global::EndGodsDataModels.HeroInfo)obj).DialogID = tmp;
+                    obj.DialogID = tmp;
                     break;
                 case 42: //Index
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     tmp = reader.ReadInt32();
-                    ((global::EndGodsDataModels.HeroInfo)obj).Index = tmp;
+                    obj.Index = tmp;
                     break;
                 case 43: //BuyNow_Diamond
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     tmp = reader.ReadInt32();
-                    ((global::EndGodsDataModels.HeroInfo)obj).BuyNow_Diamond = tmp;
+                    obj.BuyNow_Diamond = tmp;
                     break;
                 case 44: //ComboID
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     // Same packed/unpacked handling and write-back rule as HeroReqIds.
-                    List<int> __pbn__ComboID = ((global::EndGodsDataModels.HeroInfo)obj).ComboID, __pbn__ComboID_init = __pbn__ComboID;
+                    List<int> __pbn__ComboID = obj.ComboID, __pbn__ComboID_init = __pbn__ComboID;
                     __pbn__ComboID ??= new global::System.Collections.Generic.List<int>();
                     if (reader.WireType == global::ProtoBuf.WireType.String)
                     {
                         SubItemToken tmpComboID = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, reader)) ((global::System.Collections.Generic.List<int>)__pbn__ComboID).Add(reader.ReadInt32());
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, reader)) __pbn__ComboID.Add(reader.ReadInt32());
                         global::ProtoBuf.ProtoReader.EndSubItem(tmpComboID, reader);
                     }
                     else
@@ -390,59 +390,59 @@ public sealed partial class EndgodsSerializer : global::ProtoBuf.Meta.TypeModel
                         fieldNumber = reader.FieldNumber;
                         do
                         {
-                            ((global::System.Collections.Generic.List<int>)__pbn__ComboID).Add(reader.ReadInt32());
+                            __pbn__ComboID.Add(reader.ReadInt32());
                         } while (reader.TryReadFieldHeader(fieldNumber));
                     }
 
                     // Written back only if the list was newly created here.
-                    __pbn__ComboID_init = (object)__pbn__ComboID_init == (object)__pbn__ComboID ? null : __pbn__ComboID;
+                    __pbn__ComboID_init = __pbn__ComboID_init == __pbn__ComboID ? null : __pbn__ComboID;
 
-                    if (__pbn__ComboID_init != null) ((global::EndGodsDataModels.HeroInfo)obj).ComboID = __pbn__ComboID;
+                    if (__pbn__ComboID_init != null) obj.ComboID = __pbn__ComboID;
                     break;
                 case 45: //hasUnlockCondition
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     tmp4 = reader.ReadBoolean();
-                    ((global::EndGodsDataModels.HeroInfo)obj).hasUnlockCondition = tmp4;
+                    obj.hasUnlockCondition = tmp4;
                     break;
                 case 46: //GiftDiamondPrice
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     tmp = reader.ReadInt32();
-                    ((global::EndGodsDataModels.HeroInfo)obj).GiftDiamondPrice = tmp;
+                    obj.GiftDiamondPrice = tmp;
                     break;
                 case 47: //ReqPlayerLevelInfo
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     // Merges into the existing RequiredPlayerLevelInfo. The result of Read is
                     // assigned without a null check.
-                    global::EndGodsDataModels.RequiredPlayerLevelInfo tmpReqPlayerLevelInfo = ((global::EndGodsDataModels.HeroInfo)obj).ReqPlayerLevelInfo;
+                    global::EndGodsDataModels.RequiredPlayerLevelInfo tmpReqPlayerLevelInfo = obj.ReqPlayerLevelInfo;
                     var tmpReqPlayerLevelInfoBegin = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     global::EndGodsDataModels.RequiredPlayerLevelInfo tmpReqPlayerLevelInfo1 = Read(tmpReqPlayerLevelInfo, reader);
                     global::ProtoBuf.ProtoReader.EndSubItem(tmpReqPlayerLevelInfoBegin, reader);
-                    ((global::EndGodsDataModels.HeroInfo)obj).ReqPlayerLevelInfo = tmpReqPlayerLevelInfo1;
+                    obj.ReqPlayerLevelInfo = tmpReqPlayerLevelInfo1;
                     break;
                 case 48: //ReqFriendsInfo
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     // Merges into the existing RequiredFriendInfo, then assigns the result of
                     // Read.
-                    global::EndGodsDataModels.RequiredFriendInfo tmpReqFriendsInfo = ((global::EndGodsDataModels.HeroInfo)obj).ReqFriendsInfo;
+                    global::EndGodsDataModels.RequiredFriendInfo tmpReqFriendsInfo = obj.ReqFriendsInfo;
                     var tmpReqFriendsInfoBegin = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     global::EndGodsDataModels.RequiredFriendInfo tmpReqFriendsInfo1 = Read(tmpReqFriendsInfo, reader);
                     global::ProtoBuf.ProtoReader.EndSubItem(tmpReqFriendsInfoBegin, reader);
-                    ((global::EndGodsDataModels.HeroInfo)obj).ReqFriendsInfo = tmpReqFriendsInfo1;
+                    obj.ReqFriendsInfo = tmpReqFriendsInfo1;
                     break;
                 case 49: //LevelReqsInfo
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     // Merges into the existing RequiredLevelInfo, then assigns the result of Read.
-                    global::EndGodsDataModels.RequiredLevelInfo tmpLevelReqsInfo = ((global::EndGodsDataModels.HeroInfo)obj).LevelReqsInfo;
+                    global::EndGodsDataModels.RequiredLevelInfo tmpLevelReqsInfo = obj.LevelReqsInfo;
                     var tmpLevelReqsInfoBegin = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     global::EndGodsDataModels.RequiredLevelInfo tmpLevelReqsInfo1 = Read(tmpLevelReqsInfo, reader);
                     global::ProtoBuf.ProtoReader.EndSubItem(tmpLevelReqsInfoBegin, reader);
-                    ((global::EndGodsDataModels.HeroInfo)obj).LevelReqsInfo = tmpLevelReqsInfo1;
+                    obj.LevelReqsInfo = tmpLevelReqsInfo1;
                     break;
                 case 50: //unlockRequirementText
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     // Each map entry is encoded as a sub-message holding a key and a value.
                     // Entries are added to the existing dictionary when there is one.
-                    Dictionary<int, global::EndGodsDataModels.StringTable> __pbn__unlockRequirementText = ((global::EndGodsDataModels.HeroInfo)obj).unlockRequirementText, __pbn__unlockRequirementText_init = __pbn__unlockRequirementText;
+                    Dictionary<int, global::EndGodsDataModels.StringTable> __pbn__unlockRequirementText = obj.unlockRequirementText, __pbn__unlockRequirementText_init = __pbn__unlockRequirementText;
                     __pbn__unlockRequirementText ??= new global::System.Collections.Generic.Dictionary<int, global::EndGodsDataModels.StringTable>();
                     fieldNumber = reader.FieldNumber;
                     do
@@ -456,9 +456,9 @@ public sealed partial class EndgodsSerializer : global::ProtoBuf.Meta.TypeModel
                     } while (reader.TryReadFieldHeader(fieldNumber));
 
                     // Written back only if the dictionary was newly created here.
-                    __pbn__unlockRequirementText_init = (object)__pbn__unlockRequirementText_init == (object)__pbn__unlockRequirementText ? null : __pbn__unlockRequirementText;
+                    __pbn__unlockRequirementText_init = __pbn__unlockRequirementText_init == __pbn__unlockRequirementText ? null : __pbn__unlockRequirementText;
 
-                    if (__pbn__unlockRequirementText_init != null) ((global::EndGodsDataModels.HeroInfo)obj).unlockRequirementText = __pbn__unlockRequirementText;
+                    if (__pbn__unlockRequirementText_init != null) obj.unlockRequirementText = __pbn__unlockRequirementText;
                     break;
                 case 51: //VoicesID
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -488,23 +488,23 @@ public sealed partial class EndgodsSerializer : global::ProtoBuf.Meta.TypeModel
                     argRowIndex = new int[fieldNumber + tmpVoicesID2.Count];
                     // The copy is skipped when the old array is null or empty, because the new
                     // values start at index 0 anyway.
-                    if (fieldNumber != 0) ((global::System.Array)tmpVoicesID).CopyTo(argRowIndex, 0);
+                    if (fieldNumber != 0) tmpVoicesID.CopyTo(argRowIndex, 0);
                     tmpVoicesID2.CopyTo(argRowIndex, fieldNumber);
                     tmpVoicesID3 = argRowIndex;
                     // argRowIndex was just allocated, so this always assigns, even when zero
                     // values were read; in that case the result is an empty array.
-                    if (tmpVoicesID3 != null) ((global::EndGodsDataModels.HeroInfo)obj).VoicesID = tmpVoicesID3;
+                    if (tmpVoicesID3 != null) obj.VoicesID = tmpVoicesID3;
                     break;
                 case 52: //Bundle
                     string tmpBundle = default;
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     tmpBundle = reader.ReadString();
-                    if (tmpBundle != null) ((global::EndGodsDataModels.HeroInfo)obj).Bundle = tmpBundle;
+                    if (tmpBundle != null) obj.Bundle = tmpBundle;
                     break;
                 case 53: //DisplayLEText
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     tmp4 = reader.ReadBoolean();
-                    ((global::EndGodsDataModels.HeroInfo)obj).DisplayLEText = tmp4;
+                    obj.DisplayLEText = tmp4;
                     break;
                 case 54: //LimitedEditionTextID
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -531,16 +531,16 @@ public sealed partial class EndgodsSerializer : global::ProtoBuf.Meta.TypeModel
                     // values begin.
                     fieldNumber = ((tmpLimitedEditionTextID == null) ? 0 : tmpLimitedEditionTextID3.Length);
                     argRowIndex = new int[fieldNumber + tmpLimitedEditionTextID2.Count];
-                    if (fieldNumber != 0) ((global::System.Array)tmpLimitedEditionTextID).CopyTo(argRowIndex, 0);
+                    if (fieldNumber != 0) tmpLimitedEditionTextID.CopyTo(argRowIndex, 0);
                     tmpLimitedEditionTextID2.CopyTo(argRowIndex, fieldNumber);
                     tmpLimitedEditionTextID3 = argRowIndex;
                     // Always assigns the newly built array.
-                    if (tmpLimitedEditionTextID3 != null) ((global::EndGodsDataModels.HeroInfo)obj).LimitedEditionTextID = tmpLimitedEditionTextID3;
+                    if (tmpLimitedEditionTextID3 != null) obj.LimitedEditionTextID = tmpLimitedEditionTextID3;
                     break;
                 case 55: //HealthCost
                     if (obj == null) { obj = new global::EndGodsDataModels.HeroInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     tmp = reader.ReadInt32();
-                    ((global::EndGodsDataModels.HeroInfo)obj).HealthCost = tmp;
+                    obj.HealthCost = tmp;
                     break;
                 // Unknown field numbers are skipped rather than rejected, so data with extra
                 // fields still loads. The object is still created, so a message holding only

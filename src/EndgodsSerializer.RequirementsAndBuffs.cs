@@ -57,13 +57,13 @@ public sealed partial class EndgodsSerializer : TypeModel {
 				case global::EndGodsDataModels.PVPFaction.None:
 					// Team side is written as a signed number with None as -1. Because None is
 					// negative, its varint takes ten bytes rather than one.
-					ProtoWriter.WriteInt32((int)-1, dest);
+					ProtoWriter.WriteInt32(-1, dest);
 					break;
 				case global::EndGodsDataModels.PVPFaction.Orange:
-					ProtoWriter.WriteInt32((int)0, dest);
+					ProtoWriter.WriteInt32(0, dest);
 					break;
 				case global::EndGodsDataModels.PVPFaction.Blue:
-					ProtoWriter.WriteInt32((int)1, dest);
+					ProtoWriter.WriteInt32(1, dest);
 					break;
 				default:
 					// A Faction outside the three mapped values throws rather than being written
