@@ -474,18 +474,17 @@ public sealed partial class EndgodsSerializer : global::ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(global::System.Collections.Generic.KeyValuePair<global::EndGodsDataModels.LANGUAGE_ID, global::EndGodsDataModels.StringInfo> value, global::ProtoBuf.ProtoWriter dest)
 	{
-		var val = value.Key;
+		var key = value.Key;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		var writeTo = val;
-		if (writeTo == global::EndGodsDataModels.LANGUAGE_ID.ENG)
+		if (key == global::EndGodsDataModels.LANGUAGE_ID.ENG)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 		}
-		else if (writeTo == global::EndGodsDataModels.LANGUAGE_ID.SP)
+		else if (key == global::EndGodsDataModels.LANGUAGE_ID.SP)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 		}
-		else if (writeTo == global::EndGodsDataModels.LANGUAGE_ID.VN)
+		else if (key == global::EndGodsDataModels.LANGUAGE_ID.VN)
 		{
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 		}
@@ -493,7 +492,7 @@ public sealed partial class EndgodsSerializer : global::ProtoBuf.Meta.TypeModel
 		{
 			// A key outside the three known members reaches this call after field header 1 has
 			// already been written.
-			global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, writeTo);
+			global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, key);
 		}
 		var val2 = value.Value;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);

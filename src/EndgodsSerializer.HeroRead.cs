@@ -25,7 +25,7 @@ public sealed partial class EndgodsSerializer : global::ProtoBuf.Meta.TypeModel
         int fieldNumber, tmp;
         // Shared buffer for the array merges in cases 51 and 54. Each merge allocates it anew, so
         // nothing carries over between fields.
-        int[] argRowIndex;
+        int[] mergedArray;
         // ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop.
         // Each field number may appear any number of times, and in any order.
         while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -485,13 +485,13 @@ public sealed partial class EndgodsSerializer : global::ProtoBuf.Meta.TypeModel
                     // null existing array counts as length 0.
                     int[] tmpVoicesID3 = tmpVoicesID;
                     fieldNumber = ((tmpVoicesID == null) ? 0 : tmpVoicesID3.Length);
-                    argRowIndex = new int[fieldNumber + tmpVoicesID2.Count];
+                    mergedArray = new int[fieldNumber + tmpVoicesID2.Count];
                     // The copy is skipped when the old array is null or empty, because the new
                     // values start at index 0 anyway.
-                    if (fieldNumber != 0) tmpVoicesID.CopyTo(argRowIndex, 0);
-                    tmpVoicesID2.CopyTo(argRowIndex, fieldNumber);
-                    tmpVoicesID3 = argRowIndex;
-                    // argRowIndex was just allocated, so this always assigns, even when zero
+                    if (fieldNumber != 0) tmpVoicesID.CopyTo(mergedArray, 0);
+                    tmpVoicesID2.CopyTo(mergedArray, fieldNumber);
+                    tmpVoicesID3 = mergedArray;
+                    // mergedArray was just allocated, so this always assigns, even when zero
                     // values were read; in that case the result is an empty array.
                     if (tmpVoicesID3 != null) obj.VoicesID = tmpVoicesID3;
                     break;
@@ -530,10 +530,10 @@ public sealed partial class EndgodsSerializer : global::ProtoBuf.Meta.TypeModel
                     // Length of the existing array, or 0 when it is null. This is where the new
                     // values begin.
                     fieldNumber = ((tmpLimitedEditionTextID == null) ? 0 : tmpLimitedEditionTextID3.Length);
-                    argRowIndex = new int[fieldNumber + tmpLimitedEditionTextID2.Count];
-                    if (fieldNumber != 0) tmpLimitedEditionTextID.CopyTo(argRowIndex, 0);
-                    tmpLimitedEditionTextID2.CopyTo(argRowIndex, fieldNumber);
-                    tmpLimitedEditionTextID3 = argRowIndex;
+                    mergedArray = new int[fieldNumber + tmpLimitedEditionTextID2.Count];
+                    if (fieldNumber != 0) tmpLimitedEditionTextID.CopyTo(mergedArray, 0);
+                    tmpLimitedEditionTextID2.CopyTo(mergedArray, fieldNumber);
+                    tmpLimitedEditionTextID3 = mergedArray;
                     // Always assigns the newly built array.
                     if (tmpLimitedEditionTextID3 != null) obj.LimitedEditionTextID = tmpLimitedEditionTextID3;
                     break;

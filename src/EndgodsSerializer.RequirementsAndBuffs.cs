@@ -101,7 +101,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 	private static global::EndGodsDataModels.RequiredPVPWinInfo Read(global::EndGodsDataModels.RequiredPVPWinInfo instance, global::ProtoBuf.ProtoReader source) {
 		// Starts as the enum's default and is overwritten by every valid field 2. If the field is
 		// absent, Faction keeps whatever value the instance already had.
-		global::EndGodsDataModels.PVPFaction tmp = default(global::EndGodsDataModels.PVPFaction);
+		global::EndGodsDataModels.PVPFaction faction = default(global::EndGodsDataModels.PVPFaction);
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 			switch (num) {
@@ -118,19 +118,19 @@ public sealed partial class EndgodsSerializer : TypeModel {
 					// value never reaches Faction.
 					switch (enumValue) {
 						case -1:
-							tmp = global::EndGodsDataModels.PVPFaction.None;
+							faction = global::EndGodsDataModels.PVPFaction.None;
 							break;
 						case 0:
-							tmp = global::EndGodsDataModels.PVPFaction.Orange;
+							faction = global::EndGodsDataModels.PVPFaction.Orange;
 							break;
 						case 1:
-							tmp = global::EndGodsDataModels.PVPFaction.Blue;
+							faction = global::EndGodsDataModels.PVPFaction.Blue;
 							break;
 						default:
 							source.ThrowEnumException(typeof(global::EndGodsDataModels.PVPFaction), enumValue);
 							break;
 					}
-					instance.Faction = tmp;
+					instance.Faction = faction;
 					break;
 				case 3:
 					if (instance == null) ProtoReader.NoteObject(instance = new global::EndGodsDataModels.RequiredPVPWinInfo(), source);
