@@ -13,7 +13,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 	private static void Write(AIAvatarInfo value, ProtoWriter writer) {
 		// Only the exact type is accepted; a derived instance would lose its extra members here,
 		// so it is rejected rather than written as its base.
-		if((object)value.GetType() != (object)typeof(AIAvatarInfo))ThrowUnexpectedSubtype(typeof(AIAvatarInfo), value.GetType());
+		if(value.GetType() != typeof(AIAvatarInfo))ThrowUnexpectedSubtype(typeof(AIAvatarInfo), value.GetType());
 		int num = value.id;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
@@ -42,7 +42,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 		int num;
 		while((num = reader.ReadFieldHeader()) > 0) switch(num) {
 			case 1: {
-				if((object)value == null) {
+				if(value == null) {
 					AIAvatarInfo aIAvatarInfo = new AIAvatarInfo();
 					// The new object is registered with the reader before any field is filled, so
 					// reference tracking sees it even while it is still being built.
@@ -54,7 +54,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 				break;
 			}
 			case 2: {
-				if((object)value == null) {
+				if(value == null) {
 					AIAvatarInfo aIAvatarInfo2 = new AIAvatarInfo();
 					ProtoReader.NoteObject(aIAvatarInfo2, reader);
 					value = aIAvatarInfo2;
@@ -64,7 +64,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 				break;
 			}
 			case 3: {
-				if((object)value == null) {
+				if(value == null) {
 					AIAvatarInfo aIAvatarInfo3 = new AIAvatarInfo();
 					ProtoReader.NoteObject(aIAvatarInfo3, reader);
 					value = aIAvatarInfo3;
@@ -74,7 +74,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 				break;
 			}
 			case 4: {
-				if((object)value == null) {
+				if(value == null) {
 					AIAvatarInfo aIAvatarInfo4 = new AIAvatarInfo();
 					ProtoReader.NoteObject(aIAvatarInfo4, reader);
 					value = aIAvatarInfo4;
@@ -84,7 +84,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 				break;
 			}
 			case 5: {
-				if((object)value == null) {
+				if(value == null) {
 					AIAvatarInfo aIAvatarInfo5 = new AIAvatarInfo();
 					ProtoReader.NoteObject(aIAvatarInfo5, reader);
 					value = aIAvatarInfo5;
@@ -94,7 +94,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 				break;
 			}
 			case 6: {
-				if((object)value == null) {
+				if(value == null) {
 					AIAvatarInfo aIAvatarInfo6 = new AIAvatarInfo();
 					ProtoReader.NoteObject(aIAvatarInfo6, reader);
 					value = aIAvatarInfo6;
@@ -105,7 +105,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 			}
 			// Unknown field numbers are skipped, so data written with extra fields still loads.
 			default: {
-				if((object)value == null) {
+				if(value == null) {
 					AIAvatarInfo aIAvatarInfo7 = new AIAvatarInfo();
 					ProtoReader.NoteObject(aIAvatarInfo7, reader);
 					value = aIAvatarInfo7;
@@ -116,7 +116,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 		}
 		// An empty message yields no field headers at all; this still returns a fresh instance
 		// instead of null.
-		if((object)value == null) {
+		if(value == null) {
 			AIAvatarInfo aIAvatarInfo8 = new AIAvatarInfo();
 			ProtoReader.NoteObject(aIAvatarInfo8, reader);
 			value = aIAvatarInfo8;
@@ -129,7 +129,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 	/// sub-message under repeated field 3, one header per element.
 	/// </summary>
 	private static void Write(AIBehaviorTreeInfo value, ProtoWriter writer) {
-		if((object)value.GetType() != (object)typeof(AIBehaviorTreeInfo))ThrowUnexpectedSubtype(typeof(AIBehaviorTreeInfo), value.GetType());
+		if(value.GetType() != typeof(AIBehaviorTreeInfo))ThrowUnexpectedSubtype(typeof(AIBehaviorTreeInfo), value.GetType());
 		if(value.Name != null) {
 			string name = value.Name;
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
@@ -144,7 +144,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
 				// The token from StartSubItem must be passed to the matching EndSubItem; the
 				// nested Write between them must not be reordered outside that pair.
-				SubItemToken token = ProtoWriter.StartSubItem((object)item, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
 				Write(item, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
@@ -155,7 +155,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 		int num;
 		while((num = reader.ReadFieldHeader()) > 0)switch (num) {
 			case 1: {
-				if((object)value == null) {
+				if(value == null) {
 					AIBehaviorTreeInfo aIBehaviorTreeInfo = new AIBehaviorTreeInfo();
 					ProtoReader.NoteObject(aIBehaviorTreeInfo, reader);
 					value = aIBehaviorTreeInfo;
@@ -166,7 +166,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 				break;
 			}
 			case 2: {
-				if((object)value == null) {
+				if(value == null) {
 					AIBehaviorTreeInfo aIBehaviorTreeInfo2 = new AIBehaviorTreeInfo();
 					ProtoReader.NoteObject(aIBehaviorTreeInfo2, reader);
 					value = aIBehaviorTreeInfo2;
@@ -176,7 +176,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 				break;
 			}
 			case 3: {
-				if((object)value == null) {
+				if(value == null) {
 					AIBehaviorTreeInfo aIBehaviorTreeInfo3 = new AIBehaviorTreeInfo();
 					ProtoReader.NoteObject(aIBehaviorTreeInfo3, reader);
 					value = aIBehaviorTreeInfo3;
@@ -201,12 +201,12 @@ public sealed partial class EndgodsSerializer : TypeModel {
 				} while (reader.TryReadFieldHeader(fieldNumber));
 				// The property is assigned only when a new list had to be created; an existing
 				// list was already filled in place.
-				list2 = ((object)list2 == (object)list) ? null : list;
+				list2 = (list2 == list) ? null : list;
 				if(list2 != null)value.Node = list2;
 				break;
 			}
 			default: {
-				if((object)value == null) {
+				if(value == null) {
 					AIBehaviorTreeInfo aIBehaviorTreeInfo4 = new AIBehaviorTreeInfo();
 					ProtoReader.NoteObject(aIBehaviorTreeInfo4, reader);
 					value = aIBehaviorTreeInfo4;
@@ -215,7 +215,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 				break;
 				}
 		}
-		if((object)value == null) {
+		if(value == null) {
 			AIBehaviorTreeInfo aIBehaviorTreeInfo5 = new AIBehaviorTreeInfo();
 			ProtoReader.NoteObject(aIBehaviorTreeInfo5, reader);
 			value = aIBehaviorTreeInfo5;
@@ -228,7 +228,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 	/// so it must stay in step with the case in Read.
 	/// </summary>
 	private static void Write(AIEnemyInfo value, ProtoWriter writer) {
-		if((object)value.GetType() != (object)typeof(AIEnemyInfo))ThrowUnexpectedSubtype(typeof(AIEnemyInfo), value.GetType());
+		if(value.GetType() != typeof(AIEnemyInfo))ThrowUnexpectedSubtype(typeof(AIEnemyInfo), value.GetType());
 		int num = value.skinIndex;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
@@ -247,7 +247,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 		int num;
 		while((num = reader.ReadFieldHeader()) > 0)switch(num) {
 			case 1: {
-				if((object)value == null) {
+				if(value == null) {
 					AIEnemyInfo aIEnemyInfo = new AIEnemyInfo();
 					ProtoReader.NoteObject(aIEnemyInfo, reader);
 					value = aIEnemyInfo;
@@ -257,7 +257,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 				break;
 			}
 			case 2: {
-				if((object)value == null) {
+				if(value == null) {
 					AIEnemyInfo aIEnemyInfo2 = new AIEnemyInfo();
 					ProtoReader.NoteObject(aIEnemyInfo2, reader);
 					value = aIEnemyInfo2;
@@ -267,7 +267,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 				break;
 			}
 			case 3: {
-				if((object)value == null) {
+				if(value == null) {
 					AIEnemyInfo aIEnemyInfo3 = new AIEnemyInfo();
 					ProtoReader.NoteObject(aIEnemyInfo3, reader);
 					value = aIEnemyInfo3;
@@ -277,7 +277,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 				break;
 			}
 			case 24: {
-				if((object)value == null) {
+				if(value == null) {
 					AIEnemyInfo aIEnemyInfo4 = new AIEnemyInfo();
 					ProtoReader.NoteObject(aIEnemyInfo4, reader);
 					value = aIEnemyInfo4;
@@ -287,7 +287,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 				break;
 			}
 			default: {
-				if((object)value == null) {
+				if(value == null) {
 					AIEnemyInfo aIEnemyInfo5 = new AIEnemyInfo();
 					ProtoReader.NoteObject(aIEnemyInfo5, reader);
 					value = aIEnemyInfo5;
@@ -296,7 +296,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 				break;
 				}
 		}
-		if((object)value == null) {
+		if(value == null) {
 			AIEnemyInfo aIEnemyInfo6 = new AIEnemyInfo();
 			ProtoReader.NoteObject(aIEnemyInfo6, reader);
 			value = aIEnemyInfo6;
@@ -309,7 +309,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 	/// included.
 	/// </summary>
 	private static void Write(AIInfo value, ProtoWriter writer) {
-		if((object)value.GetType() != (object)typeof(AIInfo))ThrowUnexpectedSubtype(typeof(AIInfo), value.GetType());
+		if(value.GetType() != typeof(AIInfo))ThrowUnexpectedSubtype(typeof(AIInfo), value.GetType());
 		int id = value.id;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(id, writer);
@@ -325,7 +325,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 			List<AIBehaviorTreeInfo> behaviorTree = value.behaviorTree;
 			foreach(AIBehaviorTreeInfo item in behaviorTree) {
 				ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-				SubItemToken token = ProtoWriter.StartSubItem((object)item, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
 				Write(item, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
@@ -336,7 +336,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 		int num;
 		while((num = reader.ReadFieldHeader()) > 0)switch(num) {
 			case 1: {
-				if((object)value == null) {
+				if(value == null) {
 					AIInfo aIInfo = new AIInfo();
 					ProtoReader.NoteObject(aIInfo, reader);
 					value = aIInfo;
@@ -346,7 +346,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 				break;
 			}
 			case 2: {
-				if((object)value == null) {
+				if(value == null) {
 					AIInfo aIInfo2 = new AIInfo();
 					ProtoReader.NoteObject(aIInfo2, reader);
 					value = aIInfo2;
@@ -356,7 +356,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 				break;
 			}
 			case 3: {
-				if((object)value == null) {
+				if(value == null) {
 					AIInfo aIInfo3 = new AIInfo();
 					ProtoReader.NoteObject(aIInfo3, reader);
 					value = aIInfo3;
@@ -366,7 +366,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 				break;
 			}
 			case 4: {
-				if((object)value == null) {
+				if(value == null) {
 					AIInfo aIInfo4 = new AIInfo();
 					ProtoReader.NoteObject(aIInfo4, reader);
 					value = aIInfo4;
@@ -382,12 +382,12 @@ public sealed partial class EndgodsSerializer : TypeModel {
 					ProtoReader.EndSubItem(token, reader);
 					list3.Add(item);
 				} while (reader.TryReadFieldHeader(fieldNumber));
-				list2 = ((object)list2 == (object)list) ? null : list;
+				list2 = (list2 == list) ? null : list;
 				if(list2 != null)value.behaviorTree = list2;
 				break;
 			}
 			default: {
-				if((object)value == null) {
+				if(value == null) {
 					AIInfo aIInfo5 = new AIInfo();
 					ProtoReader.NoteObject(aIInfo5, reader);
 					value = aIInfo5;
@@ -396,7 +396,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 				break;
 				}
 		}
-		if((object)value == null) {
+		if(value == null) {
 			AIInfo aIInfo6 = new AIInfo();
 			ProtoReader.NoteObject(aIInfo6, reader);
 			value = aIInfo6;
@@ -405,7 +405,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 	}
 
 	private static void Write(AINodeInfo value, ProtoWriter writer) {
-		if((object)value.GetType() != (object)typeof(AINodeInfo))ThrowUnexpectedSubtype(typeof(AINodeInfo), value.GetType());
+		if(value.GetType() != typeof(AINodeInfo))ThrowUnexpectedSubtype(typeof(AINodeInfo), value.GetType());
 		if(value.ClassName != null) {
 			string className = value.ClassName;
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
@@ -427,7 +427,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 			List<AINodeInfo> nodeList = value.NodeList;
 			foreach(AINodeInfo item in nodeList) {
 				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-				SubItemToken token2 = ProtoWriter.StartSubItem((object)item, writer);
+				SubItemToken token2 = ProtoWriter.StartSubItem(item, writer);
 				Write(item, writer);
 				ProtoWriter.EndSubItem(token2, writer);
 			}
@@ -438,7 +438,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 		int num;
 		while((num = reader.ReadFieldHeader()) > 0)switch (num) {
 			case 1: {
-				if((object)value == null) {
+				if(value == null) {
 					AINodeInfo aINodeInfo = new AINodeInfo();
 					ProtoReader.NoteObject(aINodeInfo, reader);
 					value = aINodeInfo;
@@ -448,7 +448,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 				break;
 			}
 			case 2: {
-				if((object)value == null) {
+				if(value == null) {
 					AINodeInfo aINodeInfo2 = new AINodeInfo();
 					ProtoReader.NoteObject(aINodeInfo2, reader);
 					value = aINodeInfo2;
@@ -469,12 +469,12 @@ public sealed partial class EndgodsSerializer : TypeModel {
 					// twice, or a key already present in a merged target, fails the whole read.
 					dictionary2.Add(item3.Key, item3.Value);
 				} while (reader.TryReadFieldHeader(fieldNumber));
-				dictionary = ((object)dictionary == (object)parm) ? null : parm;
+				dictionary = (dictionary == parm) ? null : parm;
 				if(dictionary != null)value.Parm = dictionary;
 				break;
 			}
 			case 3: {
-				if((object)value == null) {
+				if(value == null) {
 					AINodeInfo aINodeInfo3 = new AINodeInfo();
 					ProtoReader.NoteObject(aINodeInfo3, reader);
 					value = aINodeInfo3;
@@ -492,12 +492,12 @@ public sealed partial class EndgodsSerializer : TypeModel {
 					ProtoReader.EndSubItem(token, reader);
 					list3.Add(item3);
 				} while (reader.TryReadFieldHeader(fieldNumber));
-				list2 = ((object)list2 == (object)list) ? null : list;
+				list2 = (list2 == list) ? null : list;
 				if(list2 != null)value.NodeList = list2;
 				break;
 			}
 			default: {
-				if((object)value == null) {
+				if(value == null) {
 					AINodeInfo aINodeInfo4 = new AINodeInfo();
 					ProtoReader.NoteObject(aINodeInfo4, reader);
 					value = aINodeInfo4;
@@ -506,7 +506,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 				break;
 				}
 		}
-		if((object)value == null) {
+		if(value == null) {
 			AINodeInfo aINodeInfo5 = new AINodeInfo();
 			ProtoReader.NoteObject(aINodeInfo5, reader);
 			value = aINodeInfo5;
@@ -518,7 +518,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 	/// spriteName is skipped when null; id, gold and rune are always written, zero included.
 	/// </summary>
 	private static void Write(HeadShotInfo value, ProtoWriter writer) {
-		if((object)value.GetType() != (object)typeof(HeadShotInfo))ThrowUnexpectedSubtype(typeof(HeadShotInfo), value.GetType());
+		if(value.GetType() != typeof(HeadShotInfo))ThrowUnexpectedSubtype(typeof(HeadShotInfo), value.GetType());
 		int num = value.id;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
@@ -539,7 +539,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 		int num;
 		while((num = reader.ReadFieldHeader()) > 0)switch(num) {
 			case 1: {
-				if((object)value == null) {
+				if(value == null) {
 					HeadShotInfo headShotInfo = new HeadShotInfo();
 					ProtoReader.NoteObject(headShotInfo, reader);
 					value = headShotInfo;
@@ -549,7 +549,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 				break;
 			}
 			case 2: {
-				if((object)value == null) {
+				if(value == null) {
 					HeadShotInfo headShotInfo2 = new HeadShotInfo();
 					ProtoReader.NoteObject(headShotInfo2, reader);
 					value = headShotInfo2;
@@ -559,7 +559,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 				break;
 			}
 			case 3: {
-				if((object)value == null) {
+				if(value == null) {
 					HeadShotInfo headShotInfo3 = new HeadShotInfo();
 					ProtoReader.NoteObject(headShotInfo3, reader);
 					value = headShotInfo3;
@@ -569,7 +569,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 				break;
 			}
 			case 4: {
-				if((object)value == null) {
+				if(value == null) {
 					HeadShotInfo headShotInfo4 = new HeadShotInfo();
 					ProtoReader.NoteObject(headShotInfo4, reader);
 					value = headShotInfo4;
@@ -579,7 +579,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 				break;
 			}
 			default: {
-				if((object)value == null) {
+				if(value == null) {
 					HeadShotInfo headShotInfo5 = new HeadShotInfo();
 					ProtoReader.NoteObject(headShotInfo5, reader);
 					value = headShotInfo5;
@@ -588,7 +588,7 @@ public sealed partial class EndgodsSerializer : TypeModel {
 				break;
 				}
 		}
-		if((object)value == null) {
+		if(value == null) {
 			HeadShotInfo headShotInfo6 = new HeadShotInfo();
 			ProtoReader.NoteObject(headShotInfo6, reader);
 			value = headShotInfo6;
